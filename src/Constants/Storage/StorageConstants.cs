@@ -24,10 +24,7 @@ public static class StorageConstants
         public static string UserStores = "brands";
         public static string UserStoresLoginAs = "brands-ext";
         public static string TokenExpDate = "exp";
-        /// <summary>
-        /// Uses the same key as TokenExpDate, so writing one overwrites the other.
-        /// </summary>
-        public static string ApplicationVersion = "exp";
+        public static string ApplicationVersion = "appVersion";
         public static string IdentityProvider = "IdentityProvider";
         /// <summary>
         /// Stored under IdentityProvider to record which sign-in path the user used.
