@@ -10,6 +10,9 @@ using Xunit;
 
 namespace QuanoRia.Royalty.Shared.Tests;
 
+/// <summary>
+/// The library's jobs: answers read back from JSON, and the rules its constants state.
+/// </summary>
 public class SharedTests
 {
     private static readonly JsonSerializerOptions Web = new(JsonSerializerDefaults.Web);
