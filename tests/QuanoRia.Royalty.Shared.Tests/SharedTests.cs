@@ -38,6 +38,16 @@ public class SharedTests
     }
 
     [Fact]
+    public void NewAdjustmentSentByStoreIdCarriesNoBlankStoreOrBillingFile()
+    {
+        var read = JsonSerializer.Deserialize<StoreAdjustment>("{\"storeId\":7,\"fiscalYear\":2026}", Web);
+
+        Assert.Equal(7, read.StoreId);
+        Assert.Null(read.Store);
+        Assert.Null(read.BillingFile);
+    }
+
+    [Fact]
     public void ResultOfBrandsReadsBackThroughTheInterfaces()
     {
         var sent = new Result<GetBrandsByUserResponse>

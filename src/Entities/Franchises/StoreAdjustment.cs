@@ -36,9 +36,9 @@ public class StoreAdjustment
     public DateTime? LastModifiedOn { get; set; }
 
     /// <summary>
-    /// Both navigation properties start as new empty objects, so they are never null on a freshly
-    /// built adjustment.
+    /// Both navigation properties start null, so saving a new adjustment by its ids adds no empty
+    /// store or billing file.
     /// </summary>
-    public Store Store { get; set; } = new();
-    public BillingFile BillingFile { get; set; } = new();
+    public Store Store { get; set; }
+    public BillingFile BillingFile { get; set; }
 }
